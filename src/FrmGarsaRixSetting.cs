@@ -1,4 +1,3 @@
-using Obsalin.Properties;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
