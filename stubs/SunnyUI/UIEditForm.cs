@@ -22,7 +22,6 @@ namespace Sunny.UI
             pnlBtm.Controls.Add(btnOK);
             pnlBtm.Controls.Add(btnCancel);
             Controls.Add(pnlBtm);
-            AcceptButton = btnOK;
             CancelButton = btnCancel;
         }
     }
