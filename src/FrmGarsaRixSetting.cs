@@ -105,6 +105,8 @@ namespace Obsalin
                 if (StringHelper.Right(FilterUrls.Text, 1) == "踪")
                     FilterUrls.Text = StringHelper.Left(FilterUrls.Text, FilterUrls.Text.Length - 1);
                 step = 3;
+                foreach (var box in new[] { IntervalListMin, IntervalListMax, IntervalNextPageMin, IntervalNextPageMax, IntervalDetailMin, IntervalDetailMax })
+                    Convert.ToInt32(box.Text); // a box that is not a number stops OK before any interval is written
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
                 Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
                 Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
@@ -119,6 +121,7 @@ namespace Obsalin
             {
                 var msg = string.Format("⭛[btnOK_Click step:{0}]⭛{1}", step, ex.Message);
                 App.Debug(msg, "GarsaRix");
+                DialogResult = DialogResult.None;
             }
         }
 

@@ -154,6 +154,7 @@ namespace Obsalin.Tests
             Assert.Equal(new[] { 6000, 9000, 1, 2, 3, 4 }, CfgIntervals());
             Assert.Equal("x.example", session.Cfg.FilterUrls);
             Assert.NotEqual(DateTime.MinValue, session.LastUpdate);
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
         }
 
         [Fact]
@@ -165,7 +166,7 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void OkReportsANonNumberAndStopsThere()
+        public void OkReportsANonNumberAndKeepsTheDialogAndSettings()
         {
             session.LastUpdate = DateTime.MinValue;
             C("IntervalListMin").Text = "11";
@@ -175,8 +176,9 @@ namespace Obsalin.Tests
             var output = ClickOK();
             Assert.Contains("GarsaRix", output);
             Assert.Contains("[btnOK_Click step:3]", output);
-            Assert.Equal(new[] { 11, 12, 300, 400, 500, 600 }, CfgIntervals());
+            Assert.Equal(new[] { 100, 200, 300, 400, 500, 600 }, CfgIntervals());
             Assert.Equal(DateTime.MinValue, session.LastUpdate);
+            Assert.Equal(DialogResult.None, frm.DialogResult);
         }
     }
 }
