@@ -73,8 +73,8 @@ namespace Obsalin
         private string _verificationStatus;
 
         /// <summary>
-        /// All setters follow this shape: the extra inner braces have no effect, and the value is
-        /// stored as given, including null or an empty string.
+        /// All setters follow this shape: the value is stored as given, including null or an empty
+        /// string.
         /// </summary>
         public string about
         {
@@ -84,10 +84,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._about = value;
-                }
-
+                this._about = value;
             }
         }
 
@@ -99,10 +96,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._anonymous = value;
-                }
-
+                this._anonymous = value;
             }
         }
 
@@ -118,10 +112,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._hasPhone = value;
-                }
-
+                this._hasPhone = value;
             }
         }
 
@@ -137,10 +128,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._id = value;
-                }
-
+                this._id = value;
             }
         }
 
@@ -157,10 +145,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._images = value;
-                }
-
+                this._images = value;
             }
         }
 
@@ -176,10 +161,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._isBanned = value;
-                }
-
+                this._isBanned = value;
             }
         }
 
@@ -191,10 +173,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._isBusiness = value;
-                }
-
+                this._isBusiness = value;
             }
         }
 
@@ -206,10 +185,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._isPhoneVisible = value;
-                }
-
+                this._isPhoneVisible = value;
             }
         }
 
@@ -221,10 +197,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._lang = value;
-                }
-
+                this._lang = value;
             }
         }
 
@@ -240,10 +213,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._locations = value;
-                }
-
+                this._locations = value;
             }
         }
 
@@ -255,10 +225,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._name = value;
-                }
-
+                this._name = value;
             }
         }
 
@@ -270,10 +237,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._nameProvided = value;
-                }
-
+                this._nameProvided = value;
             }
         }
 
@@ -288,10 +252,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._phone = value;
-                }
-
+                this._phone = value;
             }
         }
 
@@ -307,10 +268,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._showroomAddress = value;
-                }
-
+                this._showroomAddress = value;
             }
         }
 
@@ -322,10 +280,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._verificationStatus = value;
-                }
-
+                this._verificationStatus = value;
             }
         }
     }
@@ -360,10 +315,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._externalId = value;
-                }
-
+                this._externalId = value;
             }
         }
 
@@ -379,10 +331,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._height = value;
-                }
-
+                this._height = value;
             }
         }
 
@@ -394,10 +343,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._id = value;
-                }
-
+                this._id = value;
             }
         }
 
@@ -413,10 +359,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._url = value;
-                }
-
+                this._url = value;
             }
         }
     }
@@ -463,10 +406,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._pincode = value;
-                }
-
+                this._pincode = value;
             }
         }
 
@@ -478,10 +418,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._addressLine1 = value;
-                }
-
+                this._addressLine1 = value;
             }
         }
 
@@ -493,10 +430,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._addressLine2 = value;
-                }
-
+                this._addressLine2 = value;
             }
         }
 
@@ -508,10 +442,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._locality = value;
-                }
-
+                this._locality = value;
             }
         }
 
@@ -523,10 +454,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._city = value;
-                }
-
+                this._city = value;
             }
         }
 
@@ -538,10 +466,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._state = value;
-                }
-
+                this._state = value;
             }
         }
 
@@ -558,10 +483,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._latitude = value;
-                }
-
+                this._latitude = value;
             }
         }
 
@@ -577,10 +499,7 @@ namespace Obsalin
             }
             set
             {
-                {
-                    this._longitude = value;
-                }
-
+                this._longitude = value;
             }
         }
     }
