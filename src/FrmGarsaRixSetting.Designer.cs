@@ -302,7 +302,7 @@ namespace Obsalin
             this.Controls.Add(this.Tab1);
             this.Controls.SetChildIndex(this.Tab1, 0);
             this.Name = "FrmGarsaRixSetting";
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmGarsaRixSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabOptions.PerformLayout();
