@@ -15,17 +15,17 @@ namespace Obsalin
             this.LblInterval = new Sunny.UI.UILabel();
             this.LblIntervalList = new Sunny.UI.UILabel();
             this.IntervalListMin = new Sunny.UI.UITextBox();
-            this.uiLabel11 = new Sunny.UI.UILabel();
+            this.LblIntervalListDash = new Sunny.UI.UILabel();
             this.IntervalListMax = new Sunny.UI.UITextBox();
             this.LblSecond1 = new Sunny.UI.UILabel();
             this.LblIntervalNextPage = new Sunny.UI.UILabel();
             this.IntervalNextPageMin = new Sunny.UI.UITextBox();
-            this.uiLabel7 = new Sunny.UI.UILabel();
+            this.LblIntervalNextPageDash = new Sunny.UI.UILabel();
             this.IntervalNextPageMax = new Sunny.UI.UITextBox();
             this.LblSecond2 = new Sunny.UI.UILabel();
             this.LblIntervalDetail = new Sunny.UI.UILabel();
             this.IntervalDetailMin = new Sunny.UI.UITextBox();
-            this.uiLabel1 = new Sunny.UI.UILabel();
+            this.LblIntervalDetailDash = new Sunny.UI.UILabel();
             this.IntervalDetailMax = new Sunny.UI.UITextBox();
             this.LblSecond3 = new Sunny.UI.UILabel();
             this.LblOptions = new Sunny.UI.UILabel();
@@ -61,17 +61,17 @@ namespace Obsalin
             this.TabOptions.Controls.Add(this.LblInterval);
             this.TabOptions.Controls.Add(this.LblIntervalList);
             this.TabOptions.Controls.Add(this.IntervalListMin);
-            this.TabOptions.Controls.Add(this.uiLabel11);
+            this.TabOptions.Controls.Add(this.LblIntervalListDash);
             this.TabOptions.Controls.Add(this.IntervalListMax);
             this.TabOptions.Controls.Add(this.LblSecond1);
             this.TabOptions.Controls.Add(this.LblIntervalNextPage);
             this.TabOptions.Controls.Add(this.IntervalNextPageMin);
-            this.TabOptions.Controls.Add(this.uiLabel7);
+            this.TabOptions.Controls.Add(this.LblIntervalNextPageDash);
             this.TabOptions.Controls.Add(this.IntervalNextPageMax);
             this.TabOptions.Controls.Add(this.LblSecond2);
             this.TabOptions.Controls.Add(this.LblIntervalDetail);
             this.TabOptions.Controls.Add(this.IntervalDetailMin);
-            this.TabOptions.Controls.Add(this.uiLabel1);
+            this.TabOptions.Controls.Add(this.LblIntervalDetailDash);
             this.TabOptions.Controls.Add(this.IntervalDetailMax);
             this.TabOptions.Controls.Add(this.LblSecond3);
             this.TabOptions.Controls.Add(this.LblOptions);
@@ -139,12 +139,12 @@ namespace Obsalin
             this.IntervalListMin.Name = "IntervalListMin";
             this.IntervalListMin.Size = new System.Drawing.Size(70, 23);
             // 
-            // uiLabel11
+            // LblIntervalListDash
             // 
-            this.uiLabel11.Location = new System.Drawing.Point(215, 136);
-            this.uiLabel11.Name = "uiLabel11";
-            this.uiLabel11.Size = new System.Drawing.Size(20, 23);
-            this.uiLabel11.Text = "-";
+            this.LblIntervalListDash.Location = new System.Drawing.Point(215, 136);
+            this.LblIntervalListDash.Name = "LblIntervalListDash";
+            this.LblIntervalListDash.Size = new System.Drawing.Size(20, 23);
+            this.LblIntervalListDash.Text = "-";
             // 
             // IntervalListMax
             // 
@@ -170,12 +170,12 @@ namespace Obsalin
             this.IntervalNextPageMin.Name = "IntervalNextPageMin";
             this.IntervalNextPageMin.Size = new System.Drawing.Size(70, 23);
             // 
-            // uiLabel7
+            // LblIntervalNextPageDash
             // 
-            this.uiLabel7.Location = new System.Drawing.Point(215, 166);
-            this.uiLabel7.Name = "uiLabel7";
-            this.uiLabel7.Size = new System.Drawing.Size(20, 23);
-            this.uiLabel7.Text = "-";
+            this.LblIntervalNextPageDash.Location = new System.Drawing.Point(215, 166);
+            this.LblIntervalNextPageDash.Name = "LblIntervalNextPageDash";
+            this.LblIntervalNextPageDash.Size = new System.Drawing.Size(20, 23);
+            this.LblIntervalNextPageDash.Text = "-";
             // 
             // IntervalNextPageMax
             // 
@@ -201,12 +201,12 @@ namespace Obsalin
             this.IntervalDetailMin.Name = "IntervalDetailMin";
             this.IntervalDetailMin.Size = new System.Drawing.Size(70, 23);
             // 
-            // uiLabel1
+            // LblIntervalDetailDash
             // 
-            this.uiLabel1.Location = new System.Drawing.Point(215, 196);
-            this.uiLabel1.Name = "uiLabel1";
-            this.uiLabel1.Size = new System.Drawing.Size(20, 23);
-            this.uiLabel1.Text = "-";
+            this.LblIntervalDetailDash.Location = new System.Drawing.Point(215, 196);
+            this.LblIntervalDetailDash.Name = "LblIntervalDetailDash";
+            this.LblIntervalDetailDash.Size = new System.Drawing.Size(20, 23);
+            this.LblIntervalDetailDash.Text = "-";
             // 
             // IntervalDetailMax
             // 
